@@ -1,0 +1,7 @@
+static class Host
+{
+    static void Main()
+    {
+        new Ice.Lib.App.Launch().Run();
+    }
+}
