@@ -17,7 +17,7 @@ namespace Ice.Lib.App
         protected override void InitializeLaunch()
         {
             lTrans = new Erp.UI.Proc.AGTaxOutputSICOREProcess.Transaction(this);
-            lForm 		= new Erp.UI.Proc.AGTaxOutputSICOREProcess.AGTaxOutputSICOREProcessForm(lTrans);
+            lForm = new Erp.UI.Proc.AGTaxOutputSICOREProcess.AGTaxOutputSICOREProcessForm(lTrans);
         }
     }
 }
