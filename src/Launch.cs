@@ -8,7 +8,7 @@ namespace Ice.Lib.App
     /// <summary>
     /// Launcher for the SICORE export screen.
     /// </summary>
-    public class Launch : Ice.Lib.Framework.EpiBaseLaunch
+    public class Launch : EpiBaseLaunch
     {
         /// <summary>
         /// Transaction is built first because the form's constructor takes it; reversing the order
